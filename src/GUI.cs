@@ -1,0 +1,69 @@
+using System;
+using System.Media;
+using System.Windows.Forms;
+
+namespace FreaksLabor_V1
+{
+    public partial class GUI : Form
+    {
+        /// <summary>
+        /// The splash shows no status text until the first text timer fires, 400 ms after start.
+        /// </summary>
+        public GUI()
+        {
+            InitializeComponent();
+            label1.Text = "";
+        }
+
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void pictureBox1_Click_1(object sender, EventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// This runs every 400 ms. All three text timers repeat and none is stopped, so the label
+        /// shows whichever one fired last.
+        /// </summary>
+        private void Text1Timer_Tick(object sender, EventArgs e)
+        {
+            label1.Text = "Initializing...";
+        }
+
+        private void Text2Timer_Tick(object sender, EventArgs e)
+        {
+            label1.Text = "Loading...";
+        }
+
+        /// <summary>
+        /// This runs every 1000 ms. It interleaves with Text2Timer (1500 ms), so the label flips
+        /// between messages instead of moving through them once.
+        /// </summary>
+        private void Text3Timer_Tick(object sender, EventArgs e)
+        {
+            label1.Text = "Finishing Up...";
+        }
+
+        /// <summary>
+        /// This fires 20 s after start. Hide keeps the splash form alive, so an Application.Run on
+        /// it keeps the message loop going.
+        /// </summary>
+        private void StartTimer_Tick(object sender, EventArgs e)
+        {
+            pictureBox1.Hide();
+            label1.Hide();
+            Hide();
+            Interface interface1 = new Interface();
+            interface1.Visible = true;
+        }
+
+        private void label1_Click(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Media;
+using System.Windows.Forms;
+
+namespace FreaksLabor_V1
+{
+    public partial class Interface : Form
+    {
+        public Interface()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Closing this form does not close the hidden splash form, which owns the message loop.
+        /// </summary>
+        private void BackButton_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+    }
+}
