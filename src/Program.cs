@@ -60,7 +60,7 @@ namespace FreaksLabor_V1
             // rule, so changing one size means checking the other.
             Console.SetWindowPosition(0, 0);
             Console.SetWindowSize(100, 30);
-            Console.SetBufferSize(100, 30);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) Console.SetBufferSize(100, 30);
             Console.ForegroundColor = ConsoleColor.White;
             Console.BackgroundColor = Properties.Settings.Default.Hintergrund;
             Console.ForegroundColor = Properties.Settings.Default.Farbe;
@@ -91,7 +91,7 @@ namespace FreaksLabor_V1
             // This enlarges the window for the main loop. Clear later shrinks nothing, but /gui
             // sets the window back to 100 x 30.
             Console.SetWindowSize(120, 50);
-            Console.SetBufferSize(120, 50);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) Console.SetBufferSize(120, 50);
             Console.CursorVisible = false;
             System.Threading.Thread.Sleep(3000);
             Console.BackgroundColor = ConsoleColor.Black;
