@@ -49,15 +49,17 @@ namespace FreaksLabor_V1
         }
 
         /// <summary>
-        /// This fires 20 s after start. Hide keeps the splash form alive, so an Application.Run on
-        /// it keeps the message loop going.
+        /// This fires once, 20 s after start. The splash stays hidden while the Interface is open
+        /// and closes with it, which ends the Application.Run on it.
         /// </summary>
         private void StartTimer_Tick(object sender, EventArgs e)
         {
+            StartTimer.Stop();
             pictureBox1.Hide();
             label1.Hide();
             Hide();
             Interface interface1 = new Interface();
+            interface1.FormClosed += (s, a) => Close();
             interface1.Visible = true;
         }
 

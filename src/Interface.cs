@@ -12,7 +12,7 @@ namespace FreaksLabor_V1
         }
 
         /// <summary>
-        /// Closing this form does not close the hidden splash form, which owns the message loop.
+        /// Closing this form also closes the hidden splash form, which owns the message loop.
         /// </summary>
         private void BackButton_Click(object sender, EventArgs e)
         {
