@@ -168,13 +168,13 @@ namespace FreaksLabor_V1
                 {
                     Console.WriteLine("Sie haben irgendwas eingegeben!");
                 }
-                // This branch starts two external batch files by fixed paths and does not leave
-                // the loop.
+                // This branch starts two external batch files, found in the working folder or on
+                // PATH, and does not leave the loop.
                 if (enteredCommand == exitcommand)
                 {
                     Console.ResetColor();
-                    Process.Start(@"C:\Users\Fenvolor\Desktop\CMD-stoppen.bat");
-                    Process.Start(@"C:\Users\Fenvolor\Desktop\RestartCmd.bat");
+                    Process.Start("CMD-stoppen.bat");
+                    Process.Start("RestartCmd.bat");
                     Console.CursorVisible = true;
                     Console.ForegroundColor = ConsoleColor.White;
                 }
@@ -187,7 +187,7 @@ namespace FreaksLabor_V1
                 if (enteredCommand == restartcommand)
                 {
                     Console.Clear();
-                    Process.Start(@"C:\Users\Fenvolor\source\repos\FreaksLaborV1Start\FreaksLaborV1Start\bin\Debug\FreaksLaborV1Start.exe");
+                    Process.Start("FreaksLaborV1Start.exe");
                     System.Threading.Thread.Sleep(1000);
                     Environment.Exit(0);
                 }
@@ -409,9 +409,9 @@ namespace FreaksLabor_V1
 
                             // This open throws if the file is missing. The returned stream is not
                             // kept.
-                            File.Open(@"C:\Users\Fenvolor\source\repos\FreaksLabor V1\FreaksLabor V1\Resources\shutdown.bat", FileMode.Open);
+                            File.Open(@"Resources\shutdown.bat", FileMode.Open);
 
-                            ResourceManager rm = ResourceManager.CreateFileBasedResourceManager("shutdown", @"C:\Users\Fenvolor\source\repos\FreaksLabor V1\FreaksLabor V1\Resources\shutdown.bat", null);
+                            ResourceManager rm = ResourceManager.CreateFileBasedResourceManager("shutdown", @"Resources\shutdown.bat", null);
                             var val = FreaksLabor_V1.Properties.Resources.shutdowncommand;
 
                             // The program to start comes from the string resource shutdowncommand,

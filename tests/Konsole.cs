@@ -31,6 +31,7 @@ namespace FreaksLabor_V1.Tests
             };
             info.EnvironmentVariables["LANG"] = "C.UTF-8";
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
+            info.EnvironmentVariables["PATH"] = Path.GetFullPath(Path.Combine(Folder, "..", "..", "..", "..", "stubs")) + ":" + info.EnvironmentVariables["PATH"];
             Process = Process.Start(info);
             Process.OutputDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };
             Process.BeginOutputReadLine();
