@@ -202,6 +202,13 @@ namespace FreaksLabor_V1
                     Clear();
 
                 }
+                if (enteredCommand == OpenCommand)
+                {
+                    Console.WriteLine("Welche Datei möchten sie öffnen?");
+                    string datei = Console.ReadLine();
+                    Console.ForegroundColor = ConsoleColor.White;
+                    Console.WriteLine(File.ReadAllText(datei));
+                }
                 if (enteredCommand == datecommand)
                 {
                     DateTime deate = DateTime.Now;

@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.IO;
 using Xunit;
 
 namespace FreaksLabor_V1.Tests
@@ -59,6 +60,21 @@ namespace FreaksLabor_V1.Tests
                 konsole.WaitFor("Konsolenversion : 1.0.2.0");
                 konsole.WaitFor("FilesVersion : 1.0.2.0");
             }
+        }
+
+        [Fact]
+        public void OpenPrintsTheFile()
+        {
+            string datei = Path.GetTempFileName();
+            File.WriteAllText(datei, "erste Zeile\nzweite Zeile\n");
+            using (var konsole = new Konsole())
+            {
+                konsole.Type("/open", datei);
+                konsole.WaitFor("Welche Datei möchten sie öffnen?");
+                konsole.WaitFor("erste Zeile");
+                konsole.WaitFor("zweite Zeile");
+            }
+            File.Delete(datei);
         }
 
         [Fact]
