@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Media;
@@ -8,8 +9,8 @@ using System.Windows.Forms;
 namespace FreaksLabor_V1
 {
     /// <summary>
-    /// This is the console entry class. It runs one blocking read-and-dispatch loop that never
-    /// returns.
+    /// This is the console entry class. It runs one blocking read-and-dispatch loop until /exit
+    /// or /restart ends the process.
     /// </summary>
     public class Program
     {
@@ -47,8 +48,8 @@ namespace FreaksLabor_V1
         static string neustart = "neustart";
 
         /// <summary>
-        /// Every command check is an exact, case-sensitive ordinal string comparison. Leading or
-        /// trailing spaces, or different casing, match nothing.
+        /// Every command check is an exact, case-sensitive ordinal string comparison, except the
+        /// answers to /update. Leading or trailing spaces, or different casing, match nothing.
         /// </summary>
         static void Main(string[] args)
         {
@@ -102,7 +103,7 @@ namespace FreaksLabor_V1
             Console.WriteLine("________________________________________________________________________________________________________________________");
             Console.Beep();
             // There is no exit condition. The process ends only through Environment.Exit in
-            // /restart or by being killed.
+            // /exit and /restart or by being killed.
             while (true)
             {
                 Console.ForegroundColor = ConsoleColor.DarkYellow;
@@ -169,14 +170,19 @@ namespace FreaksLabor_V1
                     Console.WriteLine("Sie haben irgendwas eingegeben!");
                 }
                 // This branch starts two external batch files, found in the working folder or on
-                // PATH, and does not leave the loop.
+                // PATH, and then exits with code 0, also when they are missing.
                 if (enteredCommand == exitcommand)
                 {
                     Console.ResetColor();
-                    Process.Start("CMD-stoppen.bat");
-                    Process.Start("RestartCmd.bat");
+                    try
+                    {
+                        Process.Start("CMD-stoppen.bat");
+                        Process.Start("RestartCmd.bat");
+                    }
+                    catch (Win32Exception) { }
                     Console.CursorVisible = true;
                     Console.ForegroundColor = ConsoleColor.White;
+                    Environment.Exit(0);
                 }
                 if (enteredCommand == clearcommand)
                 {
@@ -195,11 +201,18 @@ namespace FreaksLabor_V1
                 {
                     Console.WriteLine("Welches Programm möchten sie starten? \n \nnotepad = Textdokument \ncmd = Eingabeaufforderung \ncalc = Taschenrechner \nwordpad = Microsoft Wordpad (Wie Word!) \nexplorer = Windows Explorer \nmspaint = Microsoft Paint \ntaskmgr = Taskmanager \nwinver = Windows-Version \n\nMAN KANN NUR EIN PROGRAMM PRO STARTKOMMAND STARTEN!!!");
                     // The typed name goes straight to Process.Start, and it must resolve through
-                    // the shell or PATH. Nothing in the loop catches a failure.
+                    // the shell or PATH. An empty or unknown name is reported and the loop goes on.
                     string start = Console.ReadLine();
                     Console.ForegroundColor = ConsoleColor.White;
-                    Process.Start(start);
-                    Clear();
+                    try
+                    {
+                        Process.Start(start);
+                        Clear();
+                    }
+                    catch (Exception ex) when (ex is Win32Exception || ex is InvalidOperationException)
+                    {
+                        Console.WriteLine("{0} konnte nicht gestartet werden!", start);
+                    }
 
                 }
                 if (enteredCommand == OpenCommand)
@@ -207,7 +220,14 @@ namespace FreaksLabor_V1
                     Console.WriteLine("Welche Datei möchten sie öffnen?");
                     string datei = Console.ReadLine();
                     Console.ForegroundColor = ConsoleColor.White;
-                    Console.WriteLine(File.ReadAllText(datei));
+                    try
+                    {
+                        Console.WriteLine(File.ReadAllText(datei));
+                    }
+                    catch (Exception ex) when (ex is IOException || ex is ArgumentException || ex is UnauthorizedAccessException)
+                    {
+                        Console.WriteLine("{0} konnte nicht geöffnet werden!", datei);
+                    }
                 }
                 if (enteredCommand == datecommand)
                 {
@@ -268,17 +288,16 @@ namespace FreaksLabor_V1
                     Clear();
                     Console.WriteLine("Soll es nach Updates gesucht werden? Wenn ja tippen sie Ja ein! Wenn nicht, tippen sie auf die Enter-Taste!");
                     enteredCommand = Console.ReadLine();
-                    // Only a lowercase "ja" continues. "Ja", as the prompt spells it, goes to the
-                    // else branch.
-                    if (enteredCommand == jaeingabe)
+                    // "ja" in any casing continues, "Ja" as the prompt spells it too.
+                    if (string.Equals(enteredCommand, jaeingabe, StringComparison.OrdinalIgnoreCase))
                     {
                         System.Threading.Thread.Sleep(3000);
                         Clear();
                         Console.WriteLine("Was möchten sie updaten?\nWenn Konsole, dann geben sie Konsole ein! \nWenn sie abbrechen möchten, geben sie cancel ein!");
                         enteredCommand = Console.ReadLine();
-                        // Only lowercase "konsole" continues. Any other answer, including
+                        // "konsole" in any casing continues. Any other answer, including
                         // "cancel", returns to the loop without calling Clear.
-                        if (enteredCommand == konsoleeingabe)
+                        if (string.Equals(enteredCommand, konsoleeingabe, StringComparison.OrdinalIgnoreCase))
                         {
                             // Both version fields are static strings, so this compares two
                             // constants rather than anything fetched.
@@ -414,9 +433,9 @@ namespace FreaksLabor_V1
                             System.Threading.Thread.Sleep(1500);
                             Console.WriteLine("OK! Ihr PC wird herunterfahren!");
 
-                            // This open throws if the file is missing. The returned stream is not
-                            // kept.
-                            File.Open(@"Resources\shutdown.bat", FileMode.Open);
+                            // This open throws if the file is missing. The returned stream is
+                            // closed at once, so the next /shutdown can open the file again.
+                            File.Open(@"Resources\shutdown.bat", FileMode.Open).Close();
 
                             ResourceManager rm = ResourceManager.CreateFileBasedResourceManager("shutdown", @"Resources\shutdown.bat", null);
                             var val = FreaksLabor_V1.Properties.Resources.shutdowncommand;

@@ -63,7 +63,7 @@ namespace FreaksLabor_V1.Tests
         }
 
         [Fact]
-        public void OpenPrintsTheFile()
+        public void OpenPrintsTheFileAndReportsAMissingOne()
         {
             string datei = Path.GetTempFileName();
             File.WriteAllText(datei, "erste Zeile\nzweite Zeile\n");
@@ -73,6 +73,8 @@ namespace FreaksLabor_V1.Tests
                 konsole.WaitFor("Welche Datei möchten sie öffnen?");
                 konsole.WaitFor("erste Zeile");
                 konsole.WaitFor("zweite Zeile");
+                konsole.Type("/open", datei + ".fehlt");
+                konsole.WaitFor(datei + ".fehlt konnte nicht geöffnet werden!");
             }
             File.Delete(datei);
         }
@@ -90,7 +92,7 @@ namespace FreaksLabor_V1.Tests
         }
 
         [Fact]
-        public void UpdateFindsTheConsoleUpToDateAndOtherAnswersReturnToThePrompt()
+        public void UpdateFindsTheConsoleUpToDateInAnyCasingAndOtherAnswersReturnToThePrompt()
         {
             using (var konsole = new Konsole())
             {
@@ -98,6 +100,9 @@ namespace FreaksLabor_V1.Tests
                 konsole.WaitFor("Soll es nach Updates gesucht werden?");
                 konsole.WaitFor(Konsole.Prompt);
                 konsole.Type("/update", "ja", "konsole");
+                konsole.WaitFor("Was möchten sie updaten?");
+                konsole.WaitFor("FreaksLabor ist auf dem neuesten Stand!");
+                konsole.Type("/update", "Ja", "Konsole");
                 konsole.WaitFor("Was möchten sie updaten?");
                 konsole.WaitFor("FreaksLabor ist auf dem neuesten Stand!");
             }

@@ -19,7 +19,7 @@ namespace FreaksLabor_V1.Tests
         readonly StringBuilder output = new StringBuilder();
         int seen;
 
-        internal Konsole()
+        internal Konsole(bool stubs = true)
         {
             var info = new ProcessStartInfo("mono", "\"FreaksLabor V1.exe\"")
             {
@@ -31,7 +31,7 @@ namespace FreaksLabor_V1.Tests
             };
             info.EnvironmentVariables["LANG"] = "C.UTF-8";
             info.EnvironmentVariables["MONO_IOMAP"] = "all";
-            info.EnvironmentVariables["PATH"] = Path.GetFullPath(Path.Combine(Folder, "..", "..", "..", "..", "stubs")) + ":" + info.EnvironmentVariables["PATH"];
+            if (stubs) info.EnvironmentVariables["PATH"] = Path.GetFullPath(Path.Combine(Folder, "..", "..", "..", "..", "stubs")) + ":" + info.EnvironmentVariables["PATH"];
             Process = Process.Start(info);
             Process.OutputDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };
             Process.BeginOutputReadLine();

@@ -4,19 +4,20 @@ using Xunit;
 namespace FreaksLabor_V1.Tests
 {
     /// <summary>
-    /// The commands that start what lies outside the program; stubs/ is first on PATH.
+    /// The commands that start what lies outside the program; stubs/ is first on PATH unless a
+    /// test leaves it out.
     /// </summary>
     public class OutsideProgramTests
     {
         [Fact]
-        public void ExitEndsTheProcess()
+        public void ExitEndsTheProcessAlsoWithoutItsBatchFiles()
         {
-            using (var konsole = new Konsole())
+            using (var konsole = new Konsole(stubs: false))
             {
                 konsole.Type("/exit");
                 Assert.True(konsole.Process.WaitForExit(30000));
-                // 143: ended by the SIGTERM of CMD-stoppen.bat; a crash would give 1.
-                Assert.Equal(143, konsole.Process.ExitCode);
+                // A crash would give 1.
+                Assert.Equal(0, konsole.Process.ExitCode);
             }
         }
 
@@ -45,6 +46,9 @@ namespace FreaksLabor_V1.Tests
                 konsole.Type("/shutdown", "ja", "herunterfahren");
                 konsole.WaitFor("OK! Ihr PC wird herunterfahren!");
                 konsole.WaitFor("the PC would switch off now");
+                konsole.Type("/shutdown", "ja", "herunterfahren");
+                konsole.WaitFor("OK! Ihr PC wird herunterfahren!");
+                konsole.WaitFor("the PC would switch off now");
             }
         }
 
@@ -59,13 +63,16 @@ namespace FreaksLabor_V1.Tests
         }
 
         [Fact]
-        public void StartStartsTheNamedProgram()
+        public void StartStartsTheNamedProgramAndReportsAnEmptyOrUnknownName()
         {
             using (var konsole = new Konsole())
             {
                 konsole.Type("/start", "explorer.exe");
                 konsole.WaitFor("Welches Programm möchten sie starten?");
                 konsole.WaitFor("System.Resources.Extensions.dll");
+                konsole.Type("/start", "", "/start", "notepad");
+                konsole.WaitFor(" konnte nicht gestartet werden!");
+                konsole.WaitFor("notepad konnte nicht gestartet werden!");
             }
         }
     }
