@@ -64,13 +64,13 @@ namespace FreaksLabor_V1
             // Text2Timer
             // 
             this.Text2Timer.Enabled = true;
-            this.Text2Timer.Interval = 1500;
+            this.Text2Timer.Interval = 1000;
             this.Text2Timer.Tick += new System.EventHandler(this.Text2Timer_Tick);
             // 
             // Text3Timer
             // 
             this.Text3Timer.Enabled = true;
-            this.Text3Timer.Interval = 1000;
+            this.Text3Timer.Interval = 1500;
             this.Text3Timer.Tick += new System.EventHandler(this.Text3Timer_Tick);
             // 
             // GUI

@@ -26,25 +26,27 @@ namespace FreaksLabor_V1
         }
 
         /// <summary>
-        /// This runs every 400 ms. All three text timers repeat and none is stopped, so the label
-        /// shows whichever one fired last.
+        /// Each text timer fires once and stops, so the label moves through its messages in turn:
+        /// after 400 ms, 1000 ms and 1500 ms.
         /// </summary>
         private void Text1Timer_Tick(object sender, EventArgs e)
         {
+            Text1Timer.Stop();
             label1.Text = "Initializing...";
         }
 
         private void Text2Timer_Tick(object sender, EventArgs e)
         {
+            Text2Timer.Stop();
             label1.Text = "Loading...";
         }
 
         /// <summary>
-        /// This runs every 1000 ms. It interleaves with Text2Timer (1500 ms), so the label flips
-        /// between messages instead of moving through them once.
+        /// This fires last, 1500 ms after start. The label keeps its text until the splash hides.
         /// </summary>
         private void Text3Timer_Tick(object sender, EventArgs e)
         {
+            Text3Timer.Stop();
             label1.Text = "Finishing Up...";
         }
 
