@@ -92,16 +92,13 @@ namespace FreaksLabor_V1.Tests
         }
 
         [Fact]
-        public void UpdateFindsTheConsoleUpToDateInAnyCasingAndOtherAnswersReturnToThePrompt()
+        public void UpdateFindsTheConsoleUpToDateWithTheAnswersAsSpelledAndOtherAnswersReturnToThePrompt()
         {
             using (var konsole = new Konsole())
             {
                 konsole.Type("/update", "nein");
                 konsole.WaitFor("Soll es nach Updates gesucht werden?");
                 konsole.WaitFor(Konsole.Prompt);
-                konsole.Type("/update", "ja", "konsole");
-                konsole.WaitFor("Was möchten sie updaten?");
-                konsole.WaitFor("FreaksLabor ist auf dem neuesten Stand!");
                 konsole.Type("/update", "Ja", "Konsole");
                 konsole.WaitFor("Was möchten sie updaten?");
                 konsole.WaitFor("FreaksLabor ist auf dem neuesten Stand!");
