@@ -21,8 +21,8 @@ namespace FreaksLabor_V1
         static string helpcommand = "/help";
         static string exitcommand = "/exit";
         int i = new int();
-        static string irgendwas = "";
-        static string irgendwas2 = "/";
+        static string leereeingabe = "";
+        static string slasheingabe = "/";
         /// <summary>
         /// Random does not override ToString, so this holds the type name "System.Random". Only
         /// that exact text reaches the "irgendwas eingegeben" branch.
@@ -121,7 +121,7 @@ namespace FreaksLabor_V1
                 }
                 // Empty input (just Enter) matches here and gets the "kein gültiger Befehl"
                 // message. Other unknown commands print nothing.
-                if (enteredCommand == irgendwas)
+                if (enteredCommand == leereeingabe)
                 {
                     Console.WriteLine("{0} ist kein gültiger Befehl! Bei Hilfe geben sie bitte /help ein!", enteredCommand);
                 }
@@ -154,9 +154,9 @@ namespace FreaksLabor_V1
                     Console.WriteLine("");
                 }
                 // The inner test repeats the outer one, so only its first branch can run.
-                if(enteredCommand == irgendwas2)
+                if(enteredCommand == slasheingabe)
                 {
-                    if (enteredCommand == irgendwas2)
+                    if (enteredCommand == slasheingabe)
                     {
                         Console.WriteLine("Sie haben vergessen den Befehl einzutippen! Wenn sie Hilfe benötigen, geben sie /help ein!");
                     }
@@ -344,10 +344,10 @@ namespace FreaksLabor_V1
                     Clear();
                     System.Threading.Thread.Sleep(500);
                     Console.WriteLine("Möchten sie Fenvolor bei der Entwicklung dieses Programmes weiterhelfen? \nWenn ja, tippen sie 'ja' ein! \nWenn nein, tippen sie auf die Enter-Taste!");
-                    string supporter = Console.ReadLine();
+                    string supportweiterhelfen = Console.ReadLine();
                     // Each confirmation step needs lowercase "ja". Anything else, including an
                     // empty line, calls Clear and returns to the loop.
-                    if (supporter == jaeingabe)
+                    if (supportweiterhelfen == jaeingabe)
                     {
                         System.Threading.Thread.Sleep(1000);
                         Clear();
@@ -363,8 +363,8 @@ namespace FreaksLabor_V1
                         Console.WriteLine("Ist das Korrekt? {0}", supportmail);
                         System.Threading.Thread.Sleep(200);
                         Console.WriteLine("Wenn ja, tippen sie 'ja'! \nWenn nein, tippen sie auf die Enter-Taste!");
-                        string support1 = Console.ReadLine();
-                        if (support1 == jaeingabe)
+                        string supportkorrekt = Console.ReadLine();
+                        if (supportkorrekt == jaeingabe)
                         {
                             System.Threading.Thread.Sleep(1000);
                             Clear();
