@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Media;
-using System.Resources;
 using System.Windows.Forms;
 
 namespace FreaksLabor_V1
@@ -231,8 +230,7 @@ namespace FreaksLabor_V1
                 }
                 if (enteredCommand == datecommand)
                 {
-                    DateTime deate = DateTime.Now;
-                    Console.WriteLine(deate);
+                    Console.WriteLine(DateTime.Now);
                 }
                 // The console is shrunk to 1 x 1 while the forms run. Application.Run blocks until
                 // the splash form closes, and only then is the console restored.
@@ -437,12 +435,9 @@ namespace FreaksLabor_V1
                             // closed at once, so the next /shutdown can open the file again.
                             File.Open(@"Resources\shutdown.bat", FileMode.Open).Close();
 
-                            ResourceManager rm = ResourceManager.CreateFileBasedResourceManager("shutdown", @"Resources\shutdown.bat", null);
-                            var val = FreaksLabor_V1.Properties.Resources.shutdowncommand;
-
                             // The program to start comes from the string resource shutdowncommand,
                             // not from the file opened above.
-                            Process.Start(val);
+                            Process.Start(Properties.Resources.shutdowncommand);
 
 
                         }
